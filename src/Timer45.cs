@@ -1,0 +1,12 @@
+[System.Serializable]
+public class Timer45 : UnityEngine.MonoBehaviour {
+    public Timer45() {
+    }
+    public virtual System.Collections.IEnumerator Start() {
+        // After 45 seconds, loads build index 2; scene order decides destination.
+        yield return new UnityEngine.WaitForSeconds(45);
+        UnityEngine.Application.LoadLevel(2);
+    }
+    public virtual void Main() {
+    }
+}
