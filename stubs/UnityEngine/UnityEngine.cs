@@ -163,7 +163,11 @@ namespace UnityEngine
                 {
                     Send(script, "Update");
                 }
-                foreach (var coroutine in coroutines.ToArray())
+                // Newest first, so that a coroutine waiting on one it started resumes in the frame
+                // that one finishes, as in Unity.
+                var running = coroutines.ToArray();
+                Array.Reverse(running);
+                foreach (var coroutine in running)
                 {
                     if (coroutine.Ready)
                     {
