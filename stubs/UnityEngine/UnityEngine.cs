@@ -132,7 +132,7 @@ namespace UnityEngine
         {
             frame = 0;
             Time.time = 0;
-            Application.LoadLevel(-1);
+            Application.LoadLevel(-1); // no level loaded yet
             Application.targetFrameRate = -1;
             scripts.Clear();
             coroutines.Clear();
