@@ -58,7 +58,7 @@ namespace UnityEngine
 
     public static class Time
     {
-        public static float time { get; internal set; }
+        public static float time => Engine.frame / (float)Engine.FramesPerSecond;
         public static float deltaTime { get; } = 1f / Engine.FramesPerSecond;
     }
 
@@ -126,12 +126,11 @@ namespace UnityEngine
         public const int FramesPerSecond = 60;
         internal static readonly List<Coroutine> coroutines = new List<Coroutine>();
         private static readonly List<MonoBehaviour> scripts = new List<MonoBehaviour>();
-        private static int frame;
+        internal static int frame;
 
         public static void Reset()
         {
             frame = 0;
-            Time.time = 0;
             Application.LoadLevel(-1); // no level loaded yet
             Application.targetFrameRate = -1;
             scripts.Clear();
@@ -158,7 +157,7 @@ namespace UnityEngine
         {
             for (var frames = (int)Math.Round(seconds * FramesPerSecond); frames > 0; frames--)
             {
-                Time.time = ++frame / (float)FramesPerSecond;
+                frame++;
                 foreach (var script in scripts.ToArray())
                 {
                     Send(script, "Update");
