@@ -18,8 +18,8 @@ public class ScrollUV : MonoBehaviour
         // Offset comes from total Time.time, not frame deltas, so at 0.5 it reaches 5 after ten
         // seconds.
         var x = Time.time * scrollSpeed_X;
-        var num = Time.time * scrollSpeed_Y;
-        renderer.material.mainTextureOffset = new Vector2(x, num);
+        var y = Time.time * scrollSpeed_Y;
+        renderer.material.mainTextureOffset = new Vector2(x, y);
     }
 
     public virtual void Main()
