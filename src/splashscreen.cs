@@ -12,9 +12,8 @@ public class splashscreen : UnityEngine.MonoBehaviour {
     /// nextscene.
     /// </summary>
     public virtual System.Collections.IEnumerator Start() {
-        UnityEngine.Color color;
         // Alpha is zeroed first so the texture stays hidden during the opening half-second wait.
-        color = this.guiObject.color;
+        var color = this.guiObject.color;
         color.a = 0;
         this.guiObject.color = color;
         yield return new UnityEngine.WaitForSeconds(0.5f);
@@ -32,8 +31,7 @@ public class splashscreen : UnityEngine.MonoBehaviour {
         var step = 1.0f / timer;
         while (i < 1.0f) {
             i += step * UnityEngine.Time.deltaTime;
-            UnityEngine.Color color;
-            color = guiObject.color;
+            var color = guiObject.color;
             // Lerp clamps an overshooting i, and the 0.5 factor caps full fade-in at alpha 0.5.
             color.a = UnityEngine.Mathf.Lerp(start, end, i) * 0.5f;
             guiObject.color = color;
